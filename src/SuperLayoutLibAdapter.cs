@@ -1,0 +1,116 @@
+using System;
+using System.Runtime.InteropServices;
+using System.Windows.Forms;
+using SuperLayoutLib;
+
+namespace AxSuperLayoutLib
+{
+	public class _DSuperLayoutEvents_BeforeLayoutDrawEvent
+	{
+		/// <summary>
+		/// The device context handle arrives as a 32-bit int from the COM event signature. Handlers
+		/// should only draw on it during the event.
+		/// </summary>
+		public int	paintDC;
+
+		public _DSuperLayoutEvents_BeforeLayoutDrawEvent(int paintDC)
+		{
+			this.paintDC = paintDC;
+		}
+	}
+
+	public class _DSuperLayoutEvents_AfterLayoutDrawEvent
+	{
+		public int paintDC;
+
+		public _DSuperLayoutEvents_AfterLayoutDrawEvent(int paintDC)
+		{
+			this.paintDC = paintDC;
+		}
+	}
+
+	/// <summary>
+	/// Receives the control's COM event calls through the _DSuperLayoutEvents sink interface and
+	/// re-raises each one on the owning AxSuperLayout as a .NET event. ClassInterfaceType.None
+	/// exposes only that interface to COM.
+	/// </summary>
+	[ClassInterface(ClassInterfaceType.None)]
+	public class AxSuperLayoutEventMulticaster : _DSuperLayoutEvents
+	{
+		/// <summary>
+		/// Every event is raised with this parent as sender, so handlers see the hosting control
+		/// and never this sink object.
+		/// </summary>
+		AxSuperLayout	parent;
+
+		public AxSuperLayoutEventMulticaster(AxSuperLayout parent)
+		{
+			this.parent = parent;
+		}
+
+		/// <summary>
+		/// Events without arguments pass a new, empty EventArgs.
+		/// </summary>
+		public virtual void ReadyStateChange()
+		{
+			System.EventArgs e = new System.EventArgs();
+			parent.RaiseOnReadyStateChange(parent, e);
+		}
+
+		public virtual void MouseDown(short button, short shift, int x, int y)
+		{
+			_DSuperLayoutEvents_MouseDownEvent e = new _DSuperLayoutEvents_MouseDownEvent(button, shift, x, y);
+			parent.RaiseOnMouseDownEvent(parent, e);
+		}
+
+		public virtual void MouseMove(short button, short shift, int x, int y)
+		{
+			_DSuperLayoutEvents_MouseMoveEvent e = new _DSuperLayoutEvents_MouseMoveEvent(button, shift, x, y);
+			parent.RaiseOnMouseMoveEvent(parent, e);
+		}
+
+		public virtual void MouseUp(short button, short shift, int x, int y)
+		{
+			_DSuperLayoutEvents_MouseUpEvent e = new _DSuperLayoutEvents_MouseUpEvent(button, shift, x, y);
+			parent.RaiseOnMouseUpEvent(parent, e);
+		}
+
+		/// <summary>
+		/// Raised before the layout is painted. AfterLayoutDraw is raised once painting is
+		/// finished, so a handler can draw over the layout there.
+		/// </summary>
+		public virtual void BeforeLayoutDraw(int paintDC)
+		{
+			_DSuperLayoutEvents_BeforeLayoutDrawEvent e = new _DSuperLayoutEvents_BeforeLayoutDrawEvent(paintDC);
+			parent.RaiseOnBeforeLayoutDraw(parent, e);
+		}
+
+		public virtual void AfterLayoutDraw(int paintDC)
+		{
+			_DSuperLayoutEvents_AfterLayoutDrawEvent e = new _DSuperLayoutEvents_AfterLayoutDrawEvent(paintDC);
+			parent.RaiseOnAfterLayoutDraw(parent, e);
+		}
+
+		public virtual void SelectionChanged()
+		{
+			System.EventArgs e = new System.EventArgs();
+			parent.RaiseOnSelectionChanged(parent, e);
+		}
+
+		public virtual void ViewScaleChanged()
+		{
+			System.EventArgs e = new System.EventArgs();
+			parent.RaiseOnViewScaleChanged(parent, e);
+		}
+	}
+
+	public delegate void _DSuperLayoutEvents_MouseDownEventHandler(object sender, _DSuperLayoutEvents_MouseDownEvent e);
+
+	public delegate void _DSuperLayoutEvents_MouseMoveEventHandler(object sender, _DSuperLayoutEvents_MouseMoveEvent e);
+
+	public delegate void _DSuperLayoutEvents_MouseUpEventHandler(object sender, _DSuperLayoutEvents_MouseUpEvent e);
+
+	public delegate void _DSuperLayoutEvents_BeforeLayoutDrawEventHandler(object sender, _DSuperLayoutEvents_BeforeLayoutDrawEvent e);
+
+	public delegate void _DSuperLayoutEvents_AfterLayoutDrawEventHandler(object sender, _DSuperLayoutEvents_AfterLayoutDrawEvent e);
+}
