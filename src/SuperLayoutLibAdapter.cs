@@ -5,6 +5,54 @@ using SuperLayoutLib;
 
 namespace AxSuperLayoutLib
 {
+	public class _DSuperLayoutEvents_MouseDownEvent
+	{
+		public short button;
+		public short shift;
+		public int x;
+		public int y;
+
+		public _DSuperLayoutEvents_MouseDownEvent(short button, short shift, int x, int y)
+		{
+			this.button = button;
+			this.shift = shift;
+			this.x = x;
+			this.y = y;
+		}
+	}
+
+	public class _DSuperLayoutEvents_MouseMoveEvent
+	{
+		public short button;
+		public short shift;
+		public int x;
+		public int y;
+
+		public _DSuperLayoutEvents_MouseMoveEvent(short button, short shift, int x, int y)
+		{
+			this.button = button;
+			this.shift = shift;
+			this.x = x;
+			this.y = y;
+		}
+	}
+
+	public class _DSuperLayoutEvents_MouseUpEvent
+	{
+		public short button;
+		public short shift;
+		public int x;
+		public int y;
+
+		public _DSuperLayoutEvents_MouseUpEvent(short button, short shift, int x, int y)
+		{
+			this.button = button;
+			this.shift = shift;
+			this.x = x;
+			this.y = y;
+		}
+	}
+
 	public class _DSuperLayoutEvents_BeforeLayoutDrawEvent
 	{
 		/// <summary>
