@@ -976,8 +976,7 @@ namespace AxSuperLayoutLib
             {
                 throw new AxHost.InvalidActiveXStateException("PrintSetup", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool result = this.ocx.PrintSetup();
-            return result;
+            return this.ocx.PrintSetup();
         }
 
         public virtual bool PageSetup()
@@ -986,8 +985,7 @@ namespace AxSuperLayoutLib
             {
                 throw new AxHost.InvalidActiveXStateException("PageSetup", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool result = this.ocx.PageSetup();
-            return result;
+            return this.ocx.PageSetup();
         }
 
         public virtual void LayoutSetup()
@@ -1009,8 +1007,7 @@ namespace AxSuperLayoutLib
             {
                 throw new AxHost.InvalidActiveXStateException("DeviceToLogic", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool result = this.ocx.DeviceToLogic(point);
-            return result;
+            return this.ocx.DeviceToLogic(point);
         }
 
         public virtual bool LogicToDevice(soPoint point)
@@ -1019,8 +1016,7 @@ namespace AxSuperLayoutLib
             {
                 throw new AxHost.InvalidActiveXStateException("LogicToDevice", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool result = this.ocx.LogicToDevice(point);
-            return result;
+            return this.ocx.LogicToDevice(point);
         }
 
         /// <summary>
@@ -1032,8 +1028,7 @@ namespace AxSuperLayoutLib
             {
                 throw new AxHost.InvalidActiveXStateException("RegisterForRuntime", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool result = this.ocx.RegisterForRuntime(strUser, strCompany, strSerialNo);
-            return result;
+            return this.ocx.RegisterForRuntime(strUser, strCompany, strSerialNo);
         }
 
         public virtual bool SaveLayout()
@@ -1042,8 +1037,7 @@ namespace AxSuperLayoutLib
             {
                 throw new AxHost.InvalidActiveXStateException("SaveLayout", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool result = this.ocx.SaveLayout();
-            return result;
+            return this.ocx.SaveLayout();
         }
 
         /// <summary>
@@ -1062,8 +1056,7 @@ namespace AxSuperLayoutLib
             (args = new object[2])[0] = strNewName;
             args[1] = Missing.Value;
             // The cast to bool assumes the control returns a boolean, as the interface declares.
-            bool result = (bool) method.Invoke(this.ocx, args);
-            return result;
+            return (bool) method.Invoke(this.ocx, args);
         }
 
         /// <summary>
@@ -1075,8 +1068,7 @@ namespace AxSuperLayoutLib
             {
                 throw new AxHost.InvalidActiveXStateException("SaveLayoutAs", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool result = this.ocx.SaveLayoutAs(strNewName, bOverWrite);
-            return result;
+            return this.ocx.SaveLayoutAs(strNewName, bOverWrite);
         }
 
         /// <summary>
@@ -1089,8 +1081,7 @@ namespace AxSuperLayoutLib
             {
                 throw new AxHost.InvalidActiveXStateException("OpenLayout", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool result = this.ocx.OpenLayout(strLayoutName);
-            return result;
+            return this.ocx.OpenLayout(strLayoutName);
         }
 
         /// <summary>
@@ -1112,8 +1103,7 @@ namespace AxSuperLayoutLib
             {
                 throw new AxHost.InvalidActiveXStateException("LoadTemplate", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool result = this.ocx.LoadTemplate(strTemplateName);
-            return result;
+            return this.ocx.LoadTemplate(strTemplateName);
         }
 
         public virtual bool SaveAsTemplate(string strTemplateName)
@@ -1122,8 +1112,7 @@ namespace AxSuperLayoutLib
             {
                 throw new AxHost.InvalidActiveXStateException("SaveAsTemplate", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool result = this.ocx.SaveAsTemplate(strTemplateName);
-            return result;
+            return this.ocx.SaveAsTemplate(strTemplateName);
         }
 
         /// <summary>
@@ -1136,8 +1125,7 @@ namespace AxSuperLayoutLib
             {
                 throw new AxHost.InvalidActiveXStateException("OutputToFile", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool result = this.ocx.OutputToFile(strPictureFileName, nImageFileType);
-            return result;
+            return this.ocx.OutputToFile(strPictureFileName, nImageFileType);
         }
 
         public virtual bool OutputToFile2(string strPictureFileName, SuperMapLib.seFileType nImageFileType)
@@ -1146,8 +1134,7 @@ namespace AxSuperLayoutLib
             {
                 throw new AxHost.InvalidActiveXStateException("OutputToFile2", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool result = this.ocx.OutputToFile2(strPictureFileName, nImageFileType);
-            return result;
+            return this.ocx.OutputToFile2(strPictureFileName, nImageFileType);
         }
 
         /// <summary>
@@ -1160,8 +1147,7 @@ namespace AxSuperLayoutLib
             {
                 throw new AxHost.InvalidActiveXStateException("OutputLayout", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool result = this.ocx.OutputLayout(hWnd, hDC, mapRect, dViewScale, isPrinting);
-            return result;
+            return this.ocx.OutputLayout(hWnd, hDC, mapRect, dViewScale, isPrinting);
         }
 
         public virtual void ZoomToPageWidth()
@@ -1210,8 +1196,7 @@ namespace AxSuperLayoutLib
             // parameter types that reflection checks at Invoke.
             args[1] = 0;
             args[2] = false;
-            bool result = (bool) method.Invoke(this.ocx, args);
-            return result;
+            return (bool) method.Invoke(this.ocx, args);
         }
 
         public virtual bool OutputToBMP(string strFileName, int nDPI, bool bShowProgress)
@@ -1220,8 +1205,7 @@ namespace AxSuperLayoutLib
             {
                 throw new AxHost.InvalidActiveXStateException("OutputToBMP", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool result = this.ocx.OutputToBMP(strFileName, nDPI, bShowProgress);
-            return result;
+            return this.ocx.OutputToBMP(strFileName, nDPI, bShowProgress);
         }
 
         /// <summary>
@@ -1239,8 +1223,7 @@ namespace AxSuperLayoutLib
             (args = new object[3])[0] = strFileName;
             args[1] = 0;
             args[2] = false;
-            bool result = (bool) method.Invoke(this.ocx, args);
-            return result;
+            return (bool) method.Invoke(this.ocx, args);
         }
 
         public virtual bool OutputToBMP2(string strFileName, int nDPI, bool bShowProgress)
@@ -1249,8 +1232,7 @@ namespace AxSuperLayoutLib
             {
                 throw new AxHost.InvalidActiveXStateException("OutputToBMP2", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool result = this.ocx.OutputToBMP2(strFileName, nDPI, bShowProgress);
-            return result;
+            return this.ocx.OutputToBMP2(strFileName, nDPI, bShowProgress);
         }
 
         public virtual void ShowRulerLineSettings()
@@ -1272,8 +1254,7 @@ namespace AxSuperLayoutLib
             {
                 throw new AxHost.InvalidActiveXStateException("Undo", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool result = this.ocx.Undo();
-            return result;
+            return this.ocx.Undo();
         }
 
         public virtual bool Redo()
@@ -1282,8 +1263,7 @@ namespace AxSuperLayoutLib
             {
                 throw new AxHost.InvalidActiveXStateException("Redo", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool result = this.ocx.Redo();
-            return result;
+            return this.ocx.Redo();
         }
 
         public virtual bool Copy()
@@ -1292,8 +1272,7 @@ namespace AxSuperLayoutLib
             {
                 throw new AxHost.InvalidActiveXStateException("Copy", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool result = this.ocx.Copy();
-            return result;
+            return this.ocx.Copy();
         }
 
         public virtual bool Paste()
@@ -1302,8 +1281,7 @@ namespace AxSuperLayoutLib
             {
                 throw new AxHost.InvalidActiveXStateException("Paste", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool result = this.ocx.Paste();
-            return result;
+            return this.ocx.Paste();
         }
 
         public virtual bool Delete()
@@ -1312,8 +1290,7 @@ namespace AxSuperLayoutLib
             {
                 throw new AxHost.InvalidActiveXStateException("Delete", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool result = this.ocx.Delete();
-            return result;
+            return this.ocx.Delete();
         }
 
         public virtual bool Cut()
@@ -1322,8 +1299,7 @@ namespace AxSuperLayoutLib
             {
                 throw new AxHost.InvalidActiveXStateException("Cut", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool result = this.ocx.Cut();
-            return result;
+            return this.ocx.Cut();
         }
 
         public virtual void SelectAll()
