@@ -947,11 +947,8 @@ namespace AxSuperLayoutLib
             }
             // Reflection exceptions from Invoke arrive wrapped in TargetInvocationException,
             // unlike the direct call in the other overload.
-            object[] args;
-            Type type = typeof(SuperLayoutLib._DSuperLayout);
-            MethodInfo method = type.GetMethod("PrintLayout");
-            args = new object[] { Missing.Value };
-            method.Invoke(this.ocx, args);
+            MethodInfo method = typeof(SuperLayoutLib._DSuperLayout).GetMethod("PrintLayout");
+            method.Invoke(this.ocx, new object[] { Missing.Value });
         }
 
         /// <summary>
@@ -1050,13 +1047,9 @@ namespace AxSuperLayoutLib
             {
                 throw new AxHost.InvalidActiveXStateException("SaveLayoutAs", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            object[] args;
-            Type type = typeof(SuperLayoutLib._DSuperLayout);
-            MethodInfo method = type.GetMethod("SaveLayoutAs");
-            (args = new object[2])[0] = strNewName;
-            args[1] = Missing.Value;
+            MethodInfo method = typeof(SuperLayoutLib._DSuperLayout).GetMethod("SaveLayoutAs");
             // The cast to bool assumes the control returns a boolean, as the interface declares.
-            return (bool) method.Invoke(this.ocx, args);
+            return (bool) method.Invoke(this.ocx, new object[] { strNewName, Missing.Value });
         }
 
         /// <summary>
@@ -1188,15 +1181,10 @@ namespace AxSuperLayoutLib
             {
                 throw new AxHost.InvalidActiveXStateException("OutputToBMP", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            object[] args;
-            Type type = typeof(SuperLayoutLib._DSuperLayout);
-            MethodInfo method = type.GetMethod("OutputToBMP");
-            (args = new object[3])[0] = strFileName;
+            MethodInfo method = typeof(SuperLayoutLib._DSuperLayout).GetMethod("OutputToBMP");
             // The boxed 0 is an int and false is a bool, matching the nDPI and bShowProgress
             // parameter types that reflection checks at Invoke.
-            args[1] = 0;
-            args[2] = false;
-            return (bool) method.Invoke(this.ocx, args);
+            return (bool) method.Invoke(this.ocx, new object[] { strFileName, 0, false });
         }
 
         public virtual bool OutputToBMP(string strFileName, int nDPI, bool bShowProgress)
@@ -1217,13 +1205,8 @@ namespace AxSuperLayoutLib
             {
                 throw new AxHost.InvalidActiveXStateException("OutputToBMP2", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            object[] args;
-            Type type = typeof(SuperLayoutLib._DSuperLayout);
-            MethodInfo method = type.GetMethod("OutputToBMP2");
-            (args = new object[3])[0] = strFileName;
-            args[1] = 0;
-            args[2] = false;
-            return (bool) method.Invoke(this.ocx, args);
+            MethodInfo method = typeof(SuperLayoutLib._DSuperLayout).GetMethod("OutputToBMP2");
+            return (bool) method.Invoke(this.ocx, new object[] { strFileName, 0, false });
         }
 
         public virtual bool OutputToBMP2(string strFileName, int nDPI, bool bShowProgress)
