@@ -101,26 +101,22 @@ namespace AxSuperLayoutLib
 		/// </summary>
 		public virtual void ReadyStateChange()
 		{
-			System.EventArgs e = new System.EventArgs();
-			parent.RaiseOnReadyStateChange(parent, e);
+			parent.RaiseOnReadyStateChange(parent, new EventArgs());
 		}
 
 		public virtual void MouseDown(short button, short shift, int x, int y)
 		{
-			_DSuperLayoutEvents_MouseDownEvent e = new _DSuperLayoutEvents_MouseDownEvent(button, shift, x, y);
-			parent.RaiseOnMouseDownEvent(parent, e);
+			parent.RaiseOnMouseDownEvent(parent, new _DSuperLayoutEvents_MouseDownEvent(button, shift, x, y));
 		}
 
 		public virtual void MouseMove(short button, short shift, int x, int y)
 		{
-			_DSuperLayoutEvents_MouseMoveEvent e = new _DSuperLayoutEvents_MouseMoveEvent(button, shift, x, y);
-			parent.RaiseOnMouseMoveEvent(parent, e);
+			parent.RaiseOnMouseMoveEvent(parent, new _DSuperLayoutEvents_MouseMoveEvent(button, shift, x, y));
 		}
 
 		public virtual void MouseUp(short button, short shift, int x, int y)
 		{
-			_DSuperLayoutEvents_MouseUpEvent e = new _DSuperLayoutEvents_MouseUpEvent(button, shift, x, y);
-			parent.RaiseOnMouseUpEvent(parent, e);
+			parent.RaiseOnMouseUpEvent(parent, new _DSuperLayoutEvents_MouseUpEvent(button, shift, x, y));
 		}
 
 		/// <summary>
@@ -129,26 +125,22 @@ namespace AxSuperLayoutLib
 		/// </summary>
 		public virtual void BeforeLayoutDraw(int paintDC)
 		{
-			_DSuperLayoutEvents_BeforeLayoutDrawEvent e = new _DSuperLayoutEvents_BeforeLayoutDrawEvent(paintDC);
-			parent.RaiseOnBeforeLayoutDraw(parent, e);
+			parent.RaiseOnBeforeLayoutDraw(parent, new _DSuperLayoutEvents_BeforeLayoutDrawEvent(paintDC));
 		}
 
 		public virtual void AfterLayoutDraw(int paintDC)
 		{
-			_DSuperLayoutEvents_AfterLayoutDrawEvent e = new _DSuperLayoutEvents_AfterLayoutDrawEvent(paintDC);
-			parent.RaiseOnAfterLayoutDraw(parent, e);
+			parent.RaiseOnAfterLayoutDraw(parent, new _DSuperLayoutEvents_AfterLayoutDrawEvent(paintDC));
 		}
 
 		public virtual void SelectionChanged()
 		{
-			System.EventArgs e = new System.EventArgs();
-			parent.RaiseOnSelectionChanged(parent, e);
+			parent.RaiseOnSelectionChanged(parent, new EventArgs());
 		}
 
 		public virtual void ViewScaleChanged()
 		{
-			System.EventArgs e = new System.EventArgs();
-			parent.RaiseOnViewScaleChanged(parent, e);
+			parent.RaiseOnViewScaleChanged(parent, new EventArgs());
 		}
 	}
 
