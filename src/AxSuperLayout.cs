@@ -5,9 +5,7 @@ namespace AxSuperLayoutLib
     using System;
     using System.ComponentModel;
     using System.Reflection;
-    using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
-    using System.Runtime.InteropServices.ComTypes;
     using System.Windows.Forms;
 
     /// <summary>
