@@ -910,7 +910,7 @@ namespace AxSuperLayoutLib
         /// Forwards to the control's own Refresh. This member hides Control.Refresh for callers
         /// typed as AxSuperLayout.
         /// </summary>
-        public virtual void Refresh()
+        public new virtual void Refresh()
         {
             if (this.ocx == null)
             {
